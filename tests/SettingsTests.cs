@@ -1,0 +1,18 @@
+using QLKTX.Properties;
+using Xunit;
+
+namespace QLKTX.Tests
+{
+    public class SettingsTests
+    {
+        [Fact]
+        public void DefaultIsOneSynchronizedInstanceThatSavesAndReloads()
+        {
+            Settings settings = Settings.Default;
+            Assert.Same(settings, Settings.Default);
+            Assert.True(settings.IsSynchronized);
+            settings.Save();
+            settings.Reload();
+        }
+    }
+}
